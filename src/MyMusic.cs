@@ -10,8 +10,7 @@ public class MyMusic : MonoBehaviour {
     }
 
     public void Update() {
-        string curScenename = string.Empty;
-        curScenename = Application.loadedLevelName;
+        string curScenename = Application.loadedLevelName;
         // Forcing this on every frame means "Stage" always restarts music, even if it was switched
         // off elsewhere.
         if (curScenename == "Stage")
